@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace Library
+{
+    public  class Randomize
+    {
+        public static string calHex(int Max)
+        {
+            Random rnd = new Random();
+            // The result ranges from 1 to Max - 1.
+            var hex = rnd.Next(1, Max);
+            // For example, Max = 1000 gives 3 digits.
+            var DIGI = Convert.ToInt32(Math.Floor(Math.Log10(Max)));
+            string s = UIMath.DecToHex(hex, DIGI);
+            return s;
+        }
+
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+
+namespace Library
+{
+    public class UIMath
+    {
+        public static string DecToHex(int dec, int digits)
+        {
+            // Pads with zeros to at least digits characters. Longer values are not cut, e.g. 255
+            // with 1 gives "FF".
+            string Format = "X" + digits;
+            string HexValue = dec.ToString(Format);
+            return HexValue;
+        }
+        public static long HexToDec(string hexval)
+        {
+            // No "0x" prefix is accepted.
+            return Int64.Parse(hexval, System.Globalization.NumberStyles.HexNumber);
+        }
+    }
+}
