@@ -5,9 +5,9 @@ namespace Library
 {
     public  class Randomize
     {
+        private static Random rnd = new Random();
         public static string calHex(int Max)
         {
-            Random rnd = new Random();
             // The result ranges from 1 to Max - 1.
             var hex = rnd.Next(1, Max);
             // For example, Max = 1000 gives 3 digits.
