@@ -12,8 +12,7 @@ namespace Library
             var hex = rnd.Next(1, Max);
             // For example, Max = 1000 gives 3 digits.
             var DIGI = Convert.ToInt32(Math.Floor(Math.Log10(Max)));
-            string s = UIMath.DecToHex(hex, DIGI);
-            return s;
+            return UIMath.DecToHex(hex, DIGI);
         }
 
     }

@@ -11,9 +11,7 @@ namespace Library
         {
             // Pads with zeros to at least digits characters. Longer values are not cut, e.g. 255
             // with 1 gives "FF".
-            string Format = "X" + digits;
-            string HexValue = dec.ToString(Format);
-            return HexValue;
+            return dec.ToString("X" + digits);
         }
         public static long HexToDec(string hexval)
         {
