@@ -9,10 +9,10 @@ namespace Library
         public static string calHex(int Max)
         {
             // The result ranges from 1 to Max - 1.
-            var hex = rnd.Next(1, Max);
+            var value = rnd.Next(1, Max);
             // For example, Max = 1000 gives 3 digits.
-            var DIGI = Convert.ToInt32(Math.Floor(Math.Log10(Max)));
-            return UIMath.DecToHex(hex, DIGI);
+            var digits = Convert.ToInt32(Math.Floor(Math.Log10(Max)));
+            return UIMath.DecToHex(value, digits);
         }
 
     }
